@@ -89,6 +89,7 @@ public class SpawnAsteroids : MonoBehaviour
 		controls.waveDone();
 		}else{
 			waveController.TryGetComponent<tutorialWaves>(out var tutoControls);
+			tutoControls.waveDone();
 		}
     }
 

@@ -23,7 +23,7 @@ public class tutorialWaves : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        
+        StartCoroutine(startDelay());
     }
 
     // Update is called once per frame

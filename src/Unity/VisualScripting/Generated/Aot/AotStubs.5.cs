@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// they reference, in the build.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub exists only to reference one operator and one invoker type, and none is meant

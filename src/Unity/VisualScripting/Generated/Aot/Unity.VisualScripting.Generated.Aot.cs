@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// compiled build contain these operators and invoker instantiations.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub for the equality operator that graphs use with RenderSettings. The arguments are
