@@ -18,7 +18,7 @@ namespace UnityEngine.SceneManagement
 
 namespace UnityEngine.InputSystem
 {
-	public enum InputActionPhase { Disabled, Waiting, Started, Performed, Canceled }
+	public enum InputActionPhase { Waiting, Performed, Canceled }
 
 	public class InputAction
 	{

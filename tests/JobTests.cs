@@ -140,7 +140,7 @@ public class JobTests
 		Vector2 position = rock.transform.position, velocity = rock.GetComponent<Rigidbody2D>().velocity;
 		Assert.InRange(position.magnitude, 8f, 11f);
 		Assert.Equal(10.1f, velocity.magnitude, 2);
-		Assert.True(Vector2Dot(velocity.normalized, -position.normalized) > 0.99f);
+		Assert.True(Vector2Dot(velocity.normalized, position.normalized) < -0.99f);
 
 		Get<EarthHealthModifier>("Earth").healthUpgrade(100);
 		Run("wait 12");
