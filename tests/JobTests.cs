@@ -3,7 +3,6 @@ using System.Reflection;
 using Cinemachine;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.SceneManagement;
 using Xunit;
 using static Play;
@@ -276,18 +275,13 @@ public class JobTests
 	{
 		Open(MainMenu);
 		Run("click MusicVolume setLevel 0.1");
-		Assert.Equal(-20f, GetVolume(), 3);
+		Get<volControl>("MusicVolume").mixer.GetFloat("MusicVol", out float volume);
+		Assert.Equal(-20f, volume, 3);
 		Run("click GameManager PlayGame", "wait 1.6");
 		Assert.Single(Named("Music"));
 		Run("click GameManager ToMenu", "wait 1.6");
 		Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
 		Assert.Single(Named("Music"));
-	}
-
-	static float GetVolume()
-	{
-		Get<volControl>("MusicVolume").mixer.GetFloat("MusicVol", out float volume);
-		return volume;
 	}
 
 	[Fact]
