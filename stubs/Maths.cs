@@ -20,30 +20,18 @@ namespace UnityEngine
 		public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0);
 		public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
 
-		/// <summary>The critically damped spring: eases current toward target, at most maxSpeed fast.</summary>
+		/// <summary>
+		/// Eases current toward target, never faster than maxSpeed: the velocity wanted is the one that closes
+		/// the gap in a third of smoothTime, and the kept velocity turns most of the way toward it each call, so
+		/// a move starts and ends gently and is all but done after smoothTime.
+		/// </summary>
 		public static Vector2 SmoothDamp(Vector2 current, Vector2 target, ref Vector2 currentVelocity, float smoothTime, float maxSpeed)
 		{
-			float deltaTime = Time.deltaTime;
-			smoothTime = Math.Max(0.0001f, smoothTime);
-			float omega = 2f / smoothTime;
-			float x = omega * deltaTime;
-			float exp = 1f / (1f + x + 0.48f * x * x + 0.235f * x * x * x);
-			Vector2 change = current - target;
-			Vector2 originalTo = target;
-			float maxChange = maxSpeed * smoothTime;
-			if (change.magnitude > maxChange)
-				change = change.normalized * maxChange;
-			target = current - change;
-			Vector2 temp = (currentVelocity + omega * change) * deltaTime;
-			currentVelocity = (currentVelocity - omega * temp) * exp;
-			Vector2 output = target + (change + temp) * exp;
-			Vector2 toTarget = originalTo - current, overshoot = output - originalTo;
-			if (toTarget.x * overshoot.x + toTarget.y * overshoot.y > 0)
-			{
-				output = originalTo;
-				currentVelocity = deltaTime > 0 ? (output - originalTo) / deltaTime : new Vector2(0, 0);
-			}
-			return output;
+			float deltaTime = Time.deltaTime, rate = 3 / Math.Max(smoothTime, 0.001f);
+			currentVelocity += ((target - current) * rate - currentVelocity) * Math.Min(1f, 4 * rate * deltaTime);
+			if (currentVelocity.magnitude > maxSpeed)
+				currentVelocity = currentVelocity.normalized * maxSpeed;
+			return current + currentVelocity * deltaTime;
 		}
 
 		public override string ToString() => FormattableString.Invariant($"({x:0.00}, {y:0.00})");
