@@ -169,7 +169,8 @@ public static class Scenes
 	static GameObject Rock(string name, Transform prefabs, bool tutorial, GameObject explosion, GameObject drop, float radius)
 	{
 		GameObject rock = Make(name, 0, 0, "Collision", prefabs.gameObject);
-		rock.AddComponent<Rigidbody2D>();
+		// Light enough that the hook's pull turns a rock on its way in clear of the Earth.
+		rock.AddComponent<Rigidbody2D>().mass = 0.05f;
 		rock.AddComponent<CircleCollider2D>().radius = radius;
 		if (tutorial) rock.AddComponent<staticAss>().explosion = explosion;
 		else rock.AddComponent<enemyToTarget>().explosion = explosion;

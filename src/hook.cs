@@ -36,7 +36,7 @@ public class hook : MonoBehaviour
     /// Sound and shake happen once on contact; pulling continues in OnTriggerStay2D.
     /// </summary>
     void OnTriggerEnter2D(Collider2D collider){
-        if(collider.gameObject.TryGetComponent<enemyToTarget>(out var hooked)){
+        if(collider.gameObject.TryGetComponent<enemyToTarget>(out var hooked) || collider.gameObject.TryGetComponent<staticAss>(out var held)){
             sound.Play();
             cam.GetComponent<CameraShake>().shake(0.4f,0.2f);
         }
@@ -44,11 +44,11 @@ public class hook : MonoBehaviour
 
     void OnTriggerStay2D(Collider2D collider){
         
-        if(collider.gameObject.TryGetComponent<enemyToTarget>(out var hooked)){
-            hooked.pulling();
+        if(collider.gameObject.TryGetComponent<enemyToTarget>(out var hooked) | collider.gameObject.TryGetComponent<staticAss>(out var held)){
+            if(hooked) hooked.pulling(); else held.pulling();
             ship.GetComponent<Movement>().isPulling = true;
             // Snaps to the rock each physics step so the hook rides along while pulling.
-            transform.position = hooked.transform.position;
+            transform.position = collider.transform.position;
         }
     }
 

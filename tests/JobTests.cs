@@ -104,27 +104,26 @@ public class JobTests
 	}
 
 	[Fact]
-	public void GrappleCatchesARockPullsItAndLetsGo()
+	public void GrappleCatchesARockPullsItClearOfTheEarthAndLetsGo()
 	{
 		Open(SampleScene);
-		Run("mouse 400 100", "wait 1");
-		GameObject rock = Spawn(Spawner.Rock_norm, 0, -11.4f);
-		Run("press fire", "wait 0.24");
+		Run("mouse 175 150", "wait 0.6", "mouse 225 300", "wait 0.5");
+		GameObject rock = Spawn(Spawner.Rock_norm, -9, 0);
+		Run("wait 0.14", "press fire", "wait 0.1");
 		GameObject hookShot = GameObject.Find("Hook(Clone)");
 		Assert.NotNull(hookShot);
 		Assert.Equal(1, hookShot.GetComponent<AudioSource>().timesPlayed);
 		Assert.Equal(0.4f, Get<CinemachineBasicMultiChannelPerlin>("CMcam").m_AmplitudeGain);
 		Assert.True(Get<GrappleGun>("PlayerShip").hooked);
-		Assert.True(rock.GetComponent<Rigidbody2D>().velocity.magnitude > 10.01f);
-		Run("release fire", "wait 0.02");
+		Run("wait 1.3");
 		Assert.Null(GameObject.Find("Hook(Clone)"));
-
-		Run("wait 1", "mouse 400 100");
-		rock = Spawn(Spawner.Rock_norm, 0, -11.4f);
-		Run("press fire", "wait 0.24");
-		Assert.NotNull(GameObject.Find("Hook(Clone)"));
-		Run("wait 1");
 		Assert.True(rock == null);
+		Assert.Equal(1, Get<pointManager>("PointManager").points);
+		Assert.Equal(3, EarthHealth);
+
+		Run("release fire", "press fire", "wait 0.1");
+		Assert.NotNull(GameObject.Find("Hook(Clone)"));
+		Run("release fire", "wait 0.02");
 		Assert.Null(GameObject.Find("Hook(Clone)"));
 	}
 
@@ -244,8 +243,15 @@ public class JobTests
 		Assert.NotNull(GameObject.Find("TutorialText2"));
 		Assert.Equal("Wave 1", Get<TextMeshProUGUI>("WaveText").text);
 		Assert.Equal(new[] { "Rock(Clone)" }, GameObject.FindGameObjectsWithTag("Collision").Select(o => o.name));
-		Assert.Equal(0, GameObject.FindGameObjectsWithTag("Collision")[0].GetComponent<Rigidbody2D>().velocity.magnitude);
-		Run("wait 7");
+		GameObject rock = GameObject.FindGameObjectsWithTag("Collision")[0];
+		Vector2 at = rock.transform.position;
+		Assert.Equal(0, rock.GetComponent<Rigidbody2D>().velocity.magnitude);
+		Run($"mouse {400 + 25 * at.x:0} {300 + 25 * at.y:0}", "wait 0.02", "press fire", "wait 0.8");
+		Vector2 gun = GameObject.Find("Gun").transform.position;
+		Assert.True(Get<GrappleGun>("PlayerShip").hooked);
+		Assert.True(Vector2Dot((Vector2)rock.transform.position - at, (gun - at).normalized) > 0.5f);
+		Run("release fire", "wait 7");
+		Assert.True(rock == null);
 		Assert.NotNull(GameObject.Find("TutorialText3"));
 		Assert.Equal("Wave 2", Get<TextMeshProUGUI>("WaveText").text);
 		Run("wait 7");
@@ -256,7 +262,7 @@ public class JobTests
 		Assert.Equal("Wave 3", Get<TextMeshProUGUI>("WaveText").text);
 		Run("wait 13");
 		Assert.Single(Named("BigRock(Clone)"));
-		Assert.Equal(8, GameObject.FindGameObjectsWithTag("Collision").Length);
+		Assert.Equal(7, GameObject.FindGameObjectsWithTag("Collision").Length);
 	}
 
 	[Fact]

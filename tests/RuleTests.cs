@@ -119,4 +119,23 @@ public class RuleTests
 		Assert.Equal(2, EarthHealth);
 		Assert.Equal(0, Get<pointManager>("PointManager").points);
 	}
+
+	[Fact]
+	public void TutorialRocksDieOnAnyHitScoreRockHitsAndTheBorderAndHurtTheEarthByOne()
+	{
+		Open(Tutorial);
+		Vector2 ship = GameObject.Find("PlayerShip").transform.position;
+		Spawn(Spawner.Rock_norm, ship.x, ship.y);
+		Spawn(Spawner.Rock_iron, -6, -6);
+		Spawn(Spawner.Rock_norm, -6.5f, -6.5f);
+		Spawn(Spawner.Rock_norm, 12.3f, 0);
+		Spawn(Spawner.Rock_big, 0, 2);
+		Run("wait 0.04");
+		Assert.Empty(GameObject.FindGameObjectsWithTag("Collision"));
+		Assert.Equal(5, Get<pointManager>("PointManager").points);
+		Assert.Single(Named("IronPickup(Clone)"));
+		Assert.Equal(3, Named("Explosion(Clone)").Length);
+		Assert.Equal(1, EarthHealth);
+		Assert.False(Get<SceneManagement>("GameManager").isOver);
+	}
 }
