@@ -47,12 +47,14 @@ public class EarthHealthModifier : MonoBehaviour
         health -= damageAmount;
     }
 
-    public void addHealth(int healthpoints){
+    public bool addHealth(int healthpoints){
         // The check is before adding, so a 2-point heal at max minus one can go one above
         // maxHealth.
         if(health < maxHealth){
             health += healthpoints;
+            return true;
         }
+        return false;
     }
 
     /// <summary>

@@ -55,9 +55,9 @@ public class SpawnAsteroids : MonoBehaviour
 
     private IEnumerator waveTime(float frequency, int spawnNum, float circleLow, float circleHigh, float ironChance, float healthChance, int bigNum){
         
-		// With spawnNum 5, ironChance 0.2, healthChance 0.2: base rounds 4.2 to 4, iron 1, health
-		// 1, six entries in the pool.
-		int baseRockNum = Mathf.RoundToInt(spawnNum - (spawnNum * ironChance) + healthChance);
+		// With spawnNum 5, ironChance 0.2, healthChance 0.2: base 3, iron 1, health 1, five entries
+		// in the pool.
+		int baseRockNum = Mathf.RoundToInt(spawnNum - (spawnNum * ironChance) - (spawnNum * healthChance));
 		int ironRockNum = Mathf.RoundToInt(spawnNum * ironChance); //chance of spawning iron rocks
 		int healthRockNum = Mathf.RoundToInt(spawnNum * healthChance); // chance of spawning health rocks
 		int bigLeft = bigNum;

@@ -48,8 +48,8 @@ public class UpgradeManager : MonoBehaviour
 
     public void HealthButton(){
         if(materials >= healthCost){
-        // Restores 2 health; addHealth refuses only when the planet is already full.
-        earth.GetComponent<EarthHealthModifier>().addHealth(2);
+        // Restores 2 health; when addHealth refuses a full planet, nothing is spent.
+        if(earth.GetComponent<EarthHealthModifier>().addHealth(2))
         spendMats(healthCost);
         }
     }

@@ -24,7 +24,7 @@ public class RuleTests
 
 		Get<EarthHealthModifier>("Earth").addHealth(1);
 		Run("click UPGRADES HealthButton");
-		Assert.Equal(0, upgrades.materials);
+		Assert.Equal(1, upgrades.materials);
 		Get<EarthHealthModifier>("Earth").TakeDamage(3);
 		Run("wait 0.02");
 		Assert.True(Get<SceneManagement>("GameManager").isOver);
