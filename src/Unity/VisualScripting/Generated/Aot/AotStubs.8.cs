@@ -14,41 +14,41 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
-            UnityEngine.Object o156 = null;
-            _ = (bool)o156;
+            UnityEngine.Object arg0 = null;
+            _ = (bool)arg0;
             {
                 // Building the invoker with these exact generic arguments makes the ahead-of-time
                 // compiler emit code for that generic instantiation, which visual scripting would
                 // otherwise only create through reflection.
-                var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                invoker0.Invoke(default(object), o156);
-                invoker0.Invoke(default(object));
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+                invoker.Invoke(default(object), arg0);
+                invoker.Invoke(default(object));
             }
         }
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Equality()
         {
-            UnityEngine.Object o156 = null;
-            UnityEngine.Object o157 = null;
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
             // Comparing through UnityEngine.Object keeps that type's own equality operator, not
             // plain reference equality.
-            _ = o156 == o157;
+            _ = arg0 == arg1;
             {
-                var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                invoker0.Invoke(default(object), o156, o157);
-                invoker0.Invoke(default(object));
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+                invoker.Invoke(default(object), arg0, arg1);
+                invoker.Invoke(default(object));
             }
         }
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Inequality()
         {
-            UnityEngine.Object o156 = null;
-            UnityEngine.Object o157 = null;
-            _ = o156 != o157;
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            _ = arg0 != arg1;
             {
-                var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                invoker0.Invoke(default(object), o156, o157);
-                invoker0.Invoke(default(object));
+                var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+                invoker.Invoke(default(object), arg0, arg1);
+                invoker.Invoke(default(object));
             }
         }
     }

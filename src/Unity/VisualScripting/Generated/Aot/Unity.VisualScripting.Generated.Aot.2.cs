@@ -27,9 +27,9 @@ namespace Unity.VisualScripting.Generated.Aot
 					// Object parameter and a bool result. An ahead-of-time build only has the
 					// generic instantiations that appear somewhere in compiled code. A different
 					// type list here would keep a different instantiation and leave this one out.
-					var test5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test5).Invoke(null, arg0);
-					((InvokerBase)test5).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot
 					// The two-argument form needs its own instantiation, with two Object
 					// parameters and a bool result. The equality and inequality stubs share this
 					// shape, so it appears once per stub.
-					var test7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test7).Invoke(null, arg0, arg1);
-					((InvokerBase)test7).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -65,9 +65,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				{
 					// The instantiation matches the inequality operator's signature: two Object
 					// parameters and a bool result.
-					var test9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test9).Invoke(null, arg0, arg1);
-					((InvokerBase)test9).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -78,9 +78,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test11).Invoke(null, arg0);
-					((InvokerBase)test11).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test14).Invoke(null, arg0, arg1);
-					((InvokerBase)test14).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test16).Invoke(null, arg0, arg1);
-					((InvokerBase)test16).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -119,9 +119,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test18).Invoke(null, arg0);
-					((InvokerBase)test18).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -133,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test21).Invoke(null, arg0, arg1);
-					((InvokerBase)test21).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -147,9 +147,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test23).Invoke(null, arg0, arg1);
-					((InvokerBase)test23).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -160,9 +160,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test25 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test25).Invoke(null, arg0);
-					((InvokerBase)test25).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test28).Invoke(null, arg0, arg1);
-					((InvokerBase)test28).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test30).Invoke(null, arg0, arg1);
-					((InvokerBase)test30).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -201,9 +201,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test32).Invoke(null, arg0);
-					((InvokerBase)test32).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test35).Invoke(null, arg0, arg1);
-					((InvokerBase)test35).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -229,9 +229,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test37).Invoke(null, arg0, arg1);
-					((InvokerBase)test37).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test39).Invoke(null, arg0);
-					((InvokerBase)test39).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -256,9 +256,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test42).Invoke(null, arg0, arg1);
-					((InvokerBase)test42).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test44).Invoke(null, arg0, arg1);
-					((InvokerBase)test44).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -288,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test46 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test46).Invoke(null, arg0);
-					((InvokerBase)test46).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test49).Invoke(null, arg0, arg1);
-					((InvokerBase)test49).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -316,9 +316,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test51).Invoke(null, arg0, arg1);
-					((InvokerBase)test51).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -329,9 +329,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test53 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test53).Invoke(null, arg0);
-					((InvokerBase)test53).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test56).Invoke(null, arg0, arg1);
-					((InvokerBase)test56).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test58 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test58).Invoke(null, arg0, arg1);
-					((InvokerBase)test58).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -370,9 +370,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test60 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test60).Invoke(null, arg0);
-					((InvokerBase)test60).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test63 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test63).Invoke(null, arg0, arg1);
-					((InvokerBase)test63).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -398,9 +398,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test65 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test65).Invoke(null, arg0, arg1);
-					((InvokerBase)test65).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test67 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test67).Invoke(null, arg0);
-					((InvokerBase)test67).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -425,9 +425,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test70 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test70).Invoke(null, arg0, arg1);
-					((InvokerBase)test70).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -439,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test72 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test72).Invoke(null, arg0, arg1);
-					((InvokerBase)test72).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test74 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test74).Invoke(null, arg0);
-					((InvokerBase)test74).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test77 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test77).Invoke(null, arg0, arg1);
-					((InvokerBase)test77).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -480,9 +480,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test79 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test79).Invoke(null, arg0, arg1);
-					((InvokerBase)test79).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test81 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test81).Invoke(null, arg0);
-					((InvokerBase)test81).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test84 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test84).Invoke(null, arg0, arg1);
-					((InvokerBase)test84).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -521,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test86 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test86).Invoke(null, arg0, arg1);
-					((InvokerBase)test86).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -538,9 +538,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test88 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test88).Invoke(null, arg0);
-					((InvokerBase)test88).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -552,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test91 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test91).Invoke(null, arg0, arg1);
-					((InvokerBase)test91).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -566,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test93 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test93).Invoke(null, arg0, arg1);
-					((InvokerBase)test93).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -584,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test95 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test95).Invoke(null, arg0);
-					((InvokerBase)test95).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -598,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test98 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test98).Invoke(null, arg0, arg1);
-					((InvokerBase)test98).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -612,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test100 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test100).Invoke(null, arg0, arg1);
-					((InvokerBase)test100).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -629,9 +629,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test102 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test102).Invoke(null, arg0);
-					((InvokerBase)test102).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -643,9 +643,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test105 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test105).Invoke(null, arg0, arg1);
-					((InvokerBase)test105).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test107 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test107).Invoke(null, arg0, arg1);
-					((InvokerBase)test107).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -674,9 +674,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test109 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test109).Invoke(null, arg0);
-					((InvokerBase)test109).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -688,9 +688,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test112 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test112).Invoke(null, arg0, arg1);
-					((InvokerBase)test112).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -702,9 +702,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test114 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test114).Invoke(null, arg0, arg1);
-					((InvokerBase)test114).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -719,9 +719,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test116 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test116).Invoke(null, arg0);
-					((InvokerBase)test116).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -733,9 +733,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test119 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test119).Invoke(null, arg0, arg1);
-					((InvokerBase)test119).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -747,9 +747,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test121 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test121).Invoke(null, arg0, arg1);
-					((InvokerBase)test121).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -760,9 +760,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test123 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test123).Invoke(null, arg0);
-					((InvokerBase)test123).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -774,9 +774,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test126 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test126).Invoke(null, arg0, arg1);
-					((InvokerBase)test126).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -788,9 +788,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test128 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test128).Invoke(null, arg0, arg1);
-					((InvokerBase)test128).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -805,9 +805,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = arg0;
 			
 				{
-					var test130 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-					((InvokerBase)test130).Invoke(null, arg0);
-					((InvokerBase)test130).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -819,9 +819,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 == arg1);
 			
 				{
-					var test133 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test133).Invoke(null, arg0, arg1);
-					((InvokerBase)test133).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 		
@@ -833,9 +833,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool returnValue0 = (arg0 != arg1);
 			
 				{
-					var test135 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-					((InvokerBase)test135).Invoke(null, arg0, arg1);
-					((InvokerBase)test135).Invoke(null);
+					var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+					invoker.Invoke(null, arg0, arg1);
+					invoker.Invoke(null);
 				}
 		}
 	}
