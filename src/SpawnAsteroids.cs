@@ -31,14 +31,14 @@ public class SpawnAsteroids : MonoBehaviour
 	/// still.
 	/// </summary>
 	void Update(){
-		GameObject[] rockCount = GameObject.FindGameObjectsWithTag("Collision");
+		GameObject[] allRocks = GameObject.FindGameObjectsWithTag("Collision");
 
-		rocks = rockCount.Length;
+		rocks = allRocks.Length;
 		Debug.Log(rocks);
 		float maxVel = 0f;
-		for(int i = rockCount.Length; i > 0;i--){
+		for(int i = allRocks.Length; i > 0;i--){
 			// A wave counts as settled when the fastest rock is under slowVel.
-			maxVel = Mathf.Max(maxVel,rockCount[i-1].GetComponent<Rigidbody2D>().velocity.magnitude);
+			maxVel = Mathf.Max(maxVel,allRocks[i-1].GetComponent<Rigidbody2D>().velocity.magnitude);
 		}
 		if(maxVel < slowVel){
 			slow = true;

@@ -20,7 +20,6 @@ public class Movement : MonoBehaviour
     void FixedUpdate()
         {
             Vector3 mousePos = Camera.main.ScreenToWorldPoint(Mouse.current.position.ReadValue());
-            Vector2 mousePos2D = new Vector2(mousePos.x, mousePos.y);
             Vector2 lookVec = new Vector2(mousePos.x - transform.position.x, mousePos.y - transform.position.y);
             // Atan2 measures from +x, and the minus 90 turns the sprite's up axis toward the
             // cursor.
